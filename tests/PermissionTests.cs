@@ -1,0 +1,55 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace Tests
+{
+    public class PermissionTests
+    {
+        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+
+        static string Start(string exe, string configHome)
+        {
+            ProcessStartInfo startInfo = new ProcessStartInfo("bash", "stubs/caspol/start.sh " + exe);
+            startInfo.WorkingDirectory = Root;
+            startInfo.UseShellExecute = false;
+            startInfo.RedirectStandardOutput = true;
+            startInfo.EnvironmentVariables["XDG_CONFIG_HOME"] = configHome;
+            using (Process proc = Process.Start(startInfo))
+            {
+                string output = proc.StandardOutput.ReadToEnd();
+                proc.WaitForExit();
+                Assert.Equal(0, proc.ExitCode);
+                return output;
+            }
+        }
+
+        [Fact]
+        public void SetPermissionAddsTheGroupAndDeletePermissionRemovesIt()
+        {
+            string configHome = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            string policyFile = Path.Combine(configHome, "caspol", "user.config");
+
+            Assert.Contains("Prozess beendet.", Start("003_SetPermission/bin/Debug/net48/SetPermission.exe", configHome));
+            XElement root = XDocument.Load(policyFile).Root;
+            XElement group = root.Elements("CodeGroup").Single();
+            Assert.Equal("OtlExAttachmentsAddIn2003", (string)group.Attribute("Name"));
+            Assert.Equal("AllCode", (string)group.Attribute("Membership"));
+            Assert.Equal("FullTrust", (string)group.Attribute("PermissionSet"));
+            XElement[] children = group.Elements("CodeGroup").ToArray();
+            Assert.Equal(16, children.Length);
+            foreach (XElement child in children)
+            {
+                Assert.Equal("FullTrust", (string)child.Attribute("PermissionSet"));
+                Assert.EndsWith(@"\brivorio\Outlook ExAttachments AddIn 2003\" + (string)child.Attribute("Name"), (string)child.Attribute("Membership"));
+            }
+            Assert.Contains(children, c => (string)c.Attribute("Name") == "OtlExAttachmentsAddIn.dll");
+
+            Start("001_DeletePermission/bin/Debug/net48/DeletePermission.exe", configHome);
+            Assert.Empty(XDocument.Load(policyFile).Root.Descendants("CodeGroup"));
+        }
+    }
+}
