@@ -70,7 +70,7 @@ namespace OtlExAttachmentsAddIn
         public frmSettings()
         {
             InitializeComponent();
-
+            SetCustomizedStrings_WinGrid();
         }
 
         private void frmSettings_Load(object sender, EventArgs e)
@@ -998,8 +998,21 @@ namespace OtlExAttachmentsAddIn
             }
         }
 
+        /// <summary>
+        /// Opens the mail of the attachment, found the same way as when saving. An item without a
+        /// detail record is ignored.
+        /// </summary>
         private void ulvAttachments_ItemDoubleClick(object sender, Infragistics.Win.UltraWinListView.ItemDoubleClickEventArgs e)
         {
+            try
+            {
+                Outlook.NameSpace ssnOutlook = Globals.ThisAddIn.Application.Session;
+                attachmentDetail = attachmentDetailList.Find(ad => ad.guid == e.Item.Key);
+                Outlook.MAPIFolder mapifLocation = ssnOutlook.GetFolderFromID(attachmentDetail.fldEntryID, attachmentDetail.fldStoreID);
+                Outlook.MailItem email = (Outlook.MailItem)ssnOutlook.GetItemFromID((string)e.Item.Tag, mapifLocation.StoreID);
+                email.Display();
+            }
+            catch { }
         }
 
         /// <summary>
