@@ -140,23 +140,16 @@ namespace Infragistics.Win.UltraWinEditors
     public class ValueListItemsCollection
     {
         private readonly UltraOptionSet owner;
-        private readonly List<ValueListItem> items = new List<ValueListItem>();
 
         internal ValueListItemsCollection(UltraOptionSet owner)
         {
             this.owner = owner;
         }
 
-        public int Count
-        {
-            get { return items.Count; }
-        }
-
         public void AddRange(ValueListItem[] valueListItems)
         {
             foreach (ValueListItem item in valueListItems)
             {
-                items.Add(item);
                 owner.AddRadioButton(item);
             }
         }

@@ -344,11 +344,6 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get { return new UltraGridRow(grid, grid.BaseRows[index]); }
         }
-
-        public int Count
-        {
-            get { return grid.BaseRows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow); }
-        }
     }
 
     public class CellEventArgs : EventArgs

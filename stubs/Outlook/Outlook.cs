@@ -233,11 +233,6 @@ namespace Microsoft.Office.Interop.Outlook
             }
         }
 
-        public int Count
-        {
-            get { return List.Count; }
-        }
-
         public IEnumerator GetEnumerator()
         {
             return List.ToList().GetEnumerator();
