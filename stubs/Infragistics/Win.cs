@@ -153,9 +153,15 @@ namespace Infragistics.Win.Misc
         }
     }
 
+    /// <summary>Shows its text as it is: an ampersand is no mnemonic.</summary>
     public class UltraLabel : Label
     {
         private Appearance appearance;
+
+        public UltraLabel()
+        {
+            UseMnemonic = false;
+        }
 
         public Appearance Appearance
         {
