@@ -85,7 +85,6 @@ namespace Infragistics.Win.UltraWinEditors
             set { appearance = Appearance.Attach(value, textBox); }
         }
 
-        [Browsable(true)]
         public override string Text
         {
             get { return textBox.Text; }

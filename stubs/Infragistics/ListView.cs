@@ -267,7 +267,6 @@ namespace Infragistics.Win.UltraWinListView
             Key = key;
             Value = value;
             View = new ItemView(this);
-            View.Name = key;
             View.Text = Convert.ToString(value);
             for (int i = 0; i < owner.SubItemColumns.Columns.Count; i++)
             {
