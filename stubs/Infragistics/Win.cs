@@ -5,6 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Infragistics.Shared
@@ -190,7 +192,7 @@ namespace Infragistics.Win.FormattedLinkLabel
 {
     public enum UnderlineLink { Default, WhenHovered }
 
-    /// <summary>Shows its Value as its text.</summary>
+    /// <summary>Shows the text that its formatted Value reads as: without its tags, entities decoded.</summary>
     public class UltraFormattedLinkLabel : Misc.UltraLabel
     {
         private object value;
@@ -203,7 +205,7 @@ namespace Infragistics.Win.FormattedLinkLabel
             set
             {
                 this.value = value;
-                Text = Convert.ToString(value);
+                Text = WebUtility.HtmlDecode(Regex.Replace(Convert.ToString(value), "<[^>]*>", string.Empty));
             }
         }
     }
