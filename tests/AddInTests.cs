@@ -202,7 +202,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RuleFromContactAndFolderIsWrittenAndShownOnReopening()
+        public void RulesAreKeptAsTheUserLeftThemOnReopening()
         {
             AddIn addIn = new AddIn(Store);
             string rulesFile = Path.Combine(addIn.Folder, "config", "brivorio", "SaveRules.dat");
@@ -229,11 +229,38 @@ namespace Tests
                 UltraGrid grid = Control<UltraGrid>(frm, "ugSaveRules");
                 Assert.Equal("max@example.org", grid.Rows[0].Cells["SenderEmailAddress"].Value);
                 Assert.Equal(addIn.Folder, grid.Rows[0].Cells["SaveFolder"].Value);
+                addIn.AnswerFolder(Path.GetDirectoryName(rulesFile));
+                ClickCell(grid, "openFldBrowser", 0);
+                grid.CurrentCell = ((DataGridView)grid).Rows[1].Cells["SenderEmailAddress"];
+                addIn.When<frmShowContacts>(contacts =>
+                {
+                    View(Control<UltraListView>(contacts, "ulvContacts"), "Erika Muster").Selected = true;
+                    Click(contacts, "ubtnAccept");
+                });
+                grid.Focus();
+                ClickCell(grid, "openContacts", 1);
+                Control<Button>(frm, "ubtnAccept").Focus();
+                Click(frm, "ubtnCancel");
+            });
+
+            addIn.Settings(frm =>
+            {
+                UltraGrid grid = Control<UltraGrid>(frm, "ugSaveRules");
+                Assert.Equal(Path.GetDirectoryName(rulesFile), grid.Rows[0].Cells["SaveFolder"].Value);
+                Assert.Equal("erika@example.org", grid.Rows[1].Cells["SenderEmailAddress"].Value);
                 string prompt = null;
                 addIn.AnswerMessage(DialogResult.Yes, m => prompt = m);
                 ClickCell(grid, "colDelete", 0);
                 Assert.StartsWith("Sie haben 1 Zeile zum Löschen markiert.", prompt);
-                Assert.True(((DataGridView)grid).Rows[0].IsNewRow);
+                Assert.Equal("erika@example.org", grid.Rows[0].Cells["SenderEmailAddress"].Value);
+                Click(frm, "ubtnCancel");
+            });
+
+            addIn.Settings(frm =>
+            {
+                UltraGrid grid = Control<UltraGrid>(frm, "ugSaveRules");
+                Assert.Equal("erika@example.org", grid.Rows[0].Cells["SenderEmailAddress"].Value);
+                Assert.True(((DataGridView)grid).Rows[1].IsNewRow);
                 Click(frm, "ubtnCancel");
             });
         }

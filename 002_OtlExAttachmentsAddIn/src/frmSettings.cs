@@ -310,7 +310,7 @@ namespace OtlExAttachmentsAddIn
                     try
                     {
                         ugSaveRules.Rows[e.Cell.Row.Index].Delete(true);
-                        ugSaveRules.UpdateData();
+                        ugSaveRules_AfterRowUpdate(sender, null);
                     }
                     catch (Exception eX)
                     {
@@ -322,7 +322,7 @@ namespace OtlExAttachmentsAddIn
         }
 
         /// <summary>
-        /// The rules file is rewritten after every committed row, and its folder is created on the
+        /// The rules file is rewritten after every committed row or deletion, and its folder is created on the
         /// first save. Any exception is discarded, so a failed write leaves the previous file in
         /// place without notice.
         /// </summary>

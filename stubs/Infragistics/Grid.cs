@@ -378,6 +378,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : DataGridView, ISupportInitialize
     {
         private UltraDataSource dataSource;
+        private DataGridViewRow editedRow;
 
         public event CellEventHandler ClickCellButton;
         public event RowEventHandler AfterRowUpdate;
@@ -455,11 +456,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void DeleteRow(DataGridViewRow row)
         {
+            base.Rows.Remove(row);
             if (row.Tag != null)
             {
                 dataSource.Table.Rows.Remove((DataRow)row.Tag);
             }
-            base.Rows.Remove(row);
         }
 
         private void FillRows()
@@ -476,10 +477,22 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        protected override void OnRowValidated(DataGridViewCellEventArgs e)
+        /// <summary>Commits the row that the current cell has left.</summary>
+        protected override void OnCurrentCellChanged(EventArgs e)
         {
-            base.OnRowValidated(e);
-            CommitRow(base.Rows[e.RowIndex]);
+            base.OnCurrentCellChanged(e);
+            if (editedRow != null && editedRow != CurrentRow)
+            {
+                CommitRow(editedRow);
+            }
+            editedRow = CurrentRow;
+        }
+
+        /// <summary>Commits the current row when the focus goes to another control.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            UpdateData();
         }
 
         /// <summary>
