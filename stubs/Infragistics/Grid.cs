@@ -379,6 +379,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private UltraDataSource dataSource;
         private DataGridViewRow editedRow;
+        private bool clicking;
 
         public event CellEventHandler ClickCellButton;
         public event RowEventHandler AfterRowUpdate;
@@ -477,10 +478,36 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>Commits the row that the current cell has left.</summary>
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
+            if (!clicking)
+            {
+                CommitLeftRow();
+            }
+        }
+
+        /// <summary>
+        /// When a click ends an edit in the add row, Mono's DataGridView first moves to the next add
+        /// row and then to the cell clicked: only the cell clicked tells whether the row is left.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            clicking = true;
+            try
+            {
+                base.OnMouseDown(e);
+            }
+            finally
+            {
+                clicking = false;
+            }
+            CommitLeftRow();
+        }
+
+        /// <summary>Commits the row that the current cell has left.</summary>
+        private void CommitLeftRow()
+        {
             if (editedRow != null && editedRow != CurrentRow)
             {
                 CommitRow(editedRow);
