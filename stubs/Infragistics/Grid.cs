@@ -455,6 +455,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>The grid row goes first: leaving it commits it, which needs its data row.</summary>
         internal void DeleteRow(DataGridViewRow row)
         {
             base.Rows.Remove(row);
