@@ -13,13 +13,19 @@ namespace Tests
 
         static string Start(string exe, string configHome)
         {
-            ProcessStartInfo startInfo = new ProcessStartInfo("bash", "stubs/caspol/start.sh " + exe);
-            startInfo.WorkingDirectory = Root;
+            return Run(new ProcessStartInfo("bash", "stubs/caspol/start.sh " + exe) { WorkingDirectory = Root }, configHome);
+        }
+
+        /// <summary>Runs the program with no one at its standard input, so a question there is answered by its end.</summary>
+        static string Run(ProcessStartInfo startInfo, string configHome)
+        {
             startInfo.UseShellExecute = false;
             startInfo.RedirectStandardOutput = true;
+            startInfo.RedirectStandardInput = true;
             startInfo.EnvironmentVariables["XDG_CONFIG_HOME"] = configHome;
             using (Process proc = Process.Start(startInfo))
             {
+                proc.StandardInput.Close();
                 string output = proc.StandardOutput.ReadToEnd();
                 proc.WaitForExit();
                 Assert.Equal(0, proc.ExitCode);
@@ -50,6 +56,17 @@ namespace Tests
 
             Start("001_DeletePermission/bin/Debug/net48/DeletePermission.exe", configHome);
             Assert.Empty(XDocument.Load(policyFile).Root.Descendants("CodeGroup"));
+
+            // A policy tool that takes longer than four seconds to add the parent group.
+            string folder = Path.Combine(Root, "003_SetPermission/bin/Debug/net48");
+            string tool = Path.Combine(folder, "c:/windows/microsoft.net/framework/v2.0.50727/caspol.exe");
+            File.Delete(tool);
+            File.WriteAllText(tool, "#!/bin/sh\ncase \"$*\" in *-allcode*) sleep 5;; esac\nexec mono '" + Path.Combine(Root, "stubs/caspol/bin/Debug/net48/caspol.exe") + "' \"$@\"\n");
+            Process.Start("chmod", "755 " + tool).WaitForExit();
+            ProcessStartInfo slow = new ProcessStartInfo("mono", "SetPermission.exe") { WorkingDirectory = folder };
+            slow.EnvironmentVariables["windir"] = @"c:\windows";
+            Assert.Contains("Prozess beendet.", Run(slow, configHome));
+            Assert.Equal(16, XDocument.Load(policyFile).Root.Element("CodeGroup").Elements("CodeGroup").Count());
         }
     }
 }

@@ -14,22 +14,26 @@ namespace DeletePermission
         {
             Console.Write("Bitte warten bis der Prozess beendet ist... ");
             startInfo = new System.Diagnostics.ProcessStartInfo();
-            // Hard-coded to the v2.0.50727 policy tool under c:\windows; other install paths fail
-            // at Start.
-            startInfo.FileName = @"c:\windows\microsoft.net\framework\v2.0.50727\caspol.exe";
+            // The v2.0.50727 policy tool under the Windows folder.
+            startInfo.FileName = Environment.ExpandEnvironmentVariables(@"%windir%\microsoft.net\framework\v2.0.50727\caspol.exe");
 
             // Hier die Gruppe eintragen die gelöscht werden soll.
-            startInfo.Arguments = @"-user -remgroup OtlExAttachmentsAddIn2003";
+            // -quiet keeps the tool from asking for a confirmation that nobody sees.
+            startInfo.Arguments = @"-quiet -user -remgroup OtlExAttachmentsAddIn2003";
             startInfo.CreateNoWindow = true;
             // UseShellExecute must be false for CreateNoWindow to take effect.
             startInfo.UseShellExecute = false;
             proc = new System.Diagnostics.Process();
             proc.StartInfo = startInfo;
             proc.Start();
-            // WaitForExit(4000) gives up after 4000 ms and returns false, and the result is
-            // ignored, so Main can end while caspol.exe is still running. It has no exit-code
-            // check, so a failed removal goes unreported.
-            proc.WaitForExit(4000);
+            // Waits until caspol.exe has ended; a failed removal is reported with its exit code.
+            proc.WaitForExit();
+            Environment.ExitCode = proc.ExitCode;
+            proc.Dispose();
+            if (Environment.ExitCode != 0)
+            {
+                Console.Write("\nFehler: caspol.exe wurde mit dem Code " + Environment.ExitCode + " beendet.");
+            }
         }
     }
 }

@@ -41,37 +41,49 @@ namespace SetPermission {
             string programFilesPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles);
 
             startInfo = new ProcessStartInfo();
-            // Path is fixed to the 2.0 runtime's caspol under c:\windows, so it only works where
-            // Windows and that runtime sit at exactly this location.
-            startInfo.FileName = "c:\\windows\\microsoft.net\\framework\\v2.0.50727\\caspol.exe";
+            // The 2.0 runtime's caspol under the Windows folder.
+            startInfo.FileName = Environment.ExpandEnvironmentVariables("%windir%\\microsoft.net\\framework\\v2.0.50727\\caspol.exe");
             // Creates the parent group OtlExAttachmentsAddIn2003 at user policy level, matching
-            // all code; the per-file groups below are added beneath it by that name.
-            startInfo.Arguments = "-user -addgroup All_Code -allcode FullTrust -name OtlExAttachmentsAddIn2003 -description OtlExAttachmentsAddIn2003";
+            // all code; the per-file groups below are added beneath it by that name. -quiet keeps
+            // the tool from asking for a confirmation that nobody sees.
+            startInfo.Arguments = "-quiet -user -addgroup All_Code -allcode FullTrust -name OtlExAttachmentsAddIn2003 -description OtlExAttachmentsAddIn2003";
             startInfo.CreateNoWindow = true;
             startInfo.UseShellExecute = false;
 
             proc = new Process();
             proc.StartInfo = startInfo;
             proc.Start();
-            // Waits at most four seconds; on timeout the next caspol call starts anyway and the
-            // exit code is never read, so a failed or slow step goes unnoticed.
-            proc.WaitForExit(4000);
+            // Waits until the tool has ended. A failed step is reported, and the program stops
+            // there with the tool's exit code.
+            proc.WaitForExit();
+            Environment.ExitCode = proc.ExitCode;
+            proc.Dispose();
+            if (Environment.ExitCode != 0) {
+                Console.Write("\nFehler: caspol.exe wurde mit dem Code " + Environment.ExitCode + " beendet.");
+                return;
+            }
 
 
             // One child group per file, each named after the file and granted FullTrust by exact
             // URL under the Program Files folder; the parent group must already exist, so this
-            // loop runs after the first call.
+            // loop runs after the first call has ended.
             foreach (string fileName in fileList) {
                 startInfo = new ProcessStartInfo();
-                startInfo.FileName = "c:\\windows\\microsoft.net\\framework\\v2.0.50727\\caspol.exe";
-                startInfo.Arguments = "-user -addgroup OtlExAttachmentsAddIn2003 -url \"" + programFilesPath + "\\brivorio\\Outlook ExAttachments AddIn 2003\\" + fileName + "\" FullTrust -name " + fileName;
+                startInfo.FileName = Environment.ExpandEnvironmentVariables("%windir%\\microsoft.net\\framework\\v2.0.50727\\caspol.exe");
+                startInfo.Arguments = "-quiet -user -addgroup OtlExAttachmentsAddIn2003 -url \"" + programFilesPath + "\\brivorio\\Outlook ExAttachments AddIn 2003\\" + fileName + "\" FullTrust -name " + fileName;
                 startInfo.CreateNoWindow = true;
                 startInfo.UseShellExecute = false;
 
                 proc = new Process();
                 proc.StartInfo = startInfo;
                 proc.Start();
-                proc.WaitForExit(4000);
+                proc.WaitForExit();
+                Environment.ExitCode = proc.ExitCode;
+                proc.Dispose();
+                if (Environment.ExitCode != 0) {
+                    Console.Write("\nFehler: caspol.exe wurde mit dem Code " + Environment.ExitCode + " beendet.");
+                    return;
+                }
             }
 
             Console.Write("\nProzess beendet.");

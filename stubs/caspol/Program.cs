@@ -1,7 +1,9 @@
 // Stand-in for the .NET policy tool (caspol.exe). It keeps the user-level code groups in a
 // policy file of its own under ApplicationData and knows the two calls the programs make:
-//   -user -addgroup PARENT (-allcode | -url URL) PERMSET -name N [-description D]
-//   -user -remgroup N
+//   [-quiet] -user -addgroup PARENT (-allcode | -url URL) PERMSET -name N [-description D]
+//   [-quiet] -user -remgroup N
+// Without -quiet it asks on standard input before it changes the policy, and anything but yes
+// leaves the policy as it was.
 using System;
 using System.IO;
 using System.Linq;
@@ -18,9 +20,14 @@ namespace Caspol
                 ? XDocument.Load(policyFile)
                 : new XDocument(new XElement("CodeGroup", new XAttribute("Name", "All_Code"), new XAttribute("Membership", "AllCode"), new XAttribute("PermissionSet", "FullTrust")));
 
+            bool quiet = args.Length > 0 && args[0] == "-quiet";
+            if (quiet)
+            {
+                args = args.Skip(1).ToArray();
+            }
             if (args.Length < 3 || args[0] != "-user")
             {
-                return Fail("Usage: caspol -user (-addgroup PARENT (-allcode | -url URL) PERMSET -name N [-description D] | -remgroup N)");
+                return Fail("Usage: caspol [-quiet] -user (-addgroup PARENT (-allcode | -url URL) PERMSET -name N [-description D] | -remgroup N)");
             }
 
             XElement group = FindGroup(policy, args[2]);
@@ -79,6 +86,14 @@ namespace Caspol
                     return Fail("ERROR: Unknown option: " + args[1]);
             }
 
+            if (!quiet)
+            {
+                Console.Write("This operation changes the security policy. Go on? (yes/no) ");
+                if ((Console.ReadLine() ?? string.Empty).Trim().ToLowerInvariant() != "yes")
+                {
+                    return Fail("The policy was not changed.");
+                }
+            }
             Directory.CreateDirectory(Path.GetDirectoryName(policyFile));
             policy.Save(policyFile);
             Console.WriteLine("Success");
