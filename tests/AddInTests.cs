@@ -37,7 +37,7 @@ namespace Tests
   </folder>
 </store>";
 
-        /// <summary>A file type under Registry.ClassesRoot for the extension .ottxt, removed again after each test.</summary>
+        /// <summary>A file type without an open command under Registry.ClassesRoot for the extension .ottxt, removed again after each test.</summary>
         public AddInTests()
         {
             using (RegistryKey extension = Registry.ClassesRoot.CreateSubKey(".ottxt"))
@@ -47,7 +47,6 @@ namespace Tests
             using (RegistryKey fileType = Registry.ClassesRoot.CreateSubKey("ottxtfile"))
             {
                 fileType.SetValue("", "OT Textdatei");
-                fileType.CreateSubKey(@"Shell\Open\Command").Dispose();
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using Outlook = Microsoft.Office.Interop.Outlook;
@@ -323,8 +324,7 @@ namespace OtlExAttachmentsAddIn
 
         /// <summary>
         /// The rules file is rewritten after every committed row or deletion, and its folder is created on the
-        /// first save. Any exception is discarded, so a failed write leaves the previous file in
-        /// place without notice.
+        /// first save. A failed write leaves the previous file in place and is reported.
         /// </summary>
         private void ugSaveRules_AfterRowUpdate(object sender, Infragistics.Win.UltraWinGrid.RowEventArgs e)
         {
@@ -338,7 +338,11 @@ namespace OtlExAttachmentsAddIn
 
                 udsSaveRules.SaveAsBinary(save_rules_folder + @"\" + SAVE_RULES_FILENAME, true);
             }
-            catch { }
+            catch (Exception eX)
+            {
+                String s = "Fehler beim Speichern der Regeln." + Environment.NewLine + eX.Message;
+                MessageBox.Show(s, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
             
         }
 
@@ -367,7 +371,7 @@ namespace OtlExAttachmentsAddIn
 
                 case "Delete":
 
-                    Infragistics.Win.UltraWinListView.UltraListViewItem item = ulvBadExtensions.SelectedItems[0];
+                    Infragistics.Win.UltraWinListView.UltraListViewItem item = ulvBadExtensions.SelectedItems.Count > 0 ? ulvBadExtensions.SelectedItems[0] : null;
 
                     if (item is Infragistics.Win.UltraWinListView.UltraListViewItem)
                     {
@@ -498,6 +502,7 @@ namespace OtlExAttachmentsAddIn
                         {
                             System.Drawing.Icon MyIcon = System.Drawing.Icon.ExtractAssociatedIcon(exe_pfad);
                             System.Drawing.Bitmap MyBitmap = MyIcon.ToBitmap();
+                            MyIcon.Dispose();
 
                             ulvItem.Appearance.Image = MyBitmap;
                         }
@@ -727,8 +732,10 @@ namespace OtlExAttachmentsAddIn
             {
                 String exe_pfad = String.Empty;
                 object val = rkAnhangsTyp.GetValue("");
-                rkAnhangsTyp = Registry.ClassesRoot.OpenSubKey((string)val);
-                val = rkAnhangsTyp.GetValue("");
+                // An extension without a class, or a class key that is missing, counts as a class
+                // without a description.
+                rkAnhangsTyp = val == null ? null : Registry.ClassesRoot.OpenSubKey((string)val);
+                val = rkAnhangsTyp == null ? null : rkAnhangsTyp.GetValue("");
 
                 if (val == null)
                 {
@@ -741,8 +748,9 @@ namespace OtlExAttachmentsAddIn
                     FileType = (string)val;
                 }
 
-                rkAnhangsTyp = rkAnhangsTyp.OpenSubKey(@"Shell\Open\Command");
-                val = rkAnhangsTyp.GetValue("");
+                // A class without an open command gets the generic application icon.
+                rkAnhangsTyp = rkAnhangsTyp == null ? null : rkAnhangsTyp.OpenSubKey(@"Shell\Open\Command");
+                val = rkAnhangsTyp == null ? null : rkAnhangsTyp.GetValue("");
 
                 if (val != null)
                 {
@@ -765,6 +773,7 @@ namespace OtlExAttachmentsAddIn
                     {
                         System.Drawing.Icon MyIcon = System.Drawing.Icon.ExtractAssociatedIcon(exe_pfad);
                         System.Drawing.Bitmap MyBitmap = MyIcon.ToBitmap();
+                        MyIcon.Dispose();
 
                         ulvItem.Appearance.Image = MyBitmap;
                     }
@@ -854,6 +863,7 @@ namespace OtlExAttachmentsAddIn
             this.ultraGauge.Visible = true;
 
             int cnt = 0;
+            String fehler = string.Empty;
 
             foreach (Infragistics.Win.UltraWinListView.UltraListViewItem ulvItem in ulvAttachments.CheckedItems)
             {
@@ -868,7 +878,7 @@ namespace OtlExAttachmentsAddIn
 
                     Outlook.NameSpace ssnOutlook = Globals.ThisAddIn.Application.Session;
                     // With no matching guid, Find returns a default struct whose IDs are null. The
-                    // folder lookup then throws, and the catch skips the item.
+                    // folder lookup then throws, and the catch reports the item as failed.
                     attachmentDetail = attachmentDetailList.Find(ad => ad.guid == ulvItem.Key);
                     Outlook.MAPIFolder mapifLocation = ssnOutlook.GetFolderFromID(attachmentDetail.fldEntryID, attachmentDetail.fldStoreID);
                     // Tag holds the mail EntryID set during the scan. The store comes from the
@@ -887,7 +897,9 @@ namespace OtlExAttachmentsAddIn
                         Directory.CreateDirectory(pfadFolder);
                     }
 
-                    foreach (Outlook.Attachment att in email.Attachments)
+                    // The attachments are walked in a copy, since deleting one moves the next one
+                    // into its place.
+                    foreach (Outlook.Attachment att in email.Attachments.Cast<Outlook.Attachment>().ToList())
                     {
                         // Attachments are matched by display name, so one checked item saves and
                         // counts every attachment of that mail that has this name.
@@ -914,16 +926,25 @@ namespace OtlExAttachmentsAddIn
                         }
                     
                     }
+
+                    // Only a saved mail keeps its deleted attachments deleted.
+                    if (uchkTaskDeleteAttachments.Checked)
+                    {
+                        email.Save();
+                    }
                 }
-                catch{ }
+                catch (Exception eX)
+                {
+                    fehler += Environment.NewLine + ulvItem.Text + ": " + eX.Message;
+                }
             }
 
             Cursor = Cursors.Default;
             this.ultraGauge.Visible = false;
             usbStatus.Panels[0].Text = string.Empty;
             // cnt counts written files, not checked items, so skipped or failed items are missing
-            // from the total.
-            MessageBox.Show(cnt.ToString() + " Anhänge gespeichert.");
+            // from the total; each failed item follows it with its error.
+            MessageBox.Show(cnt.ToString() + " Anhänge gespeichert." + fehler);
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace OtlExAttachmentsAddIn
 
         private void ubtnAccept_Click(object sender, EventArgs e)
         {
-            Infragistics.Win.UltraWinListView.UltraListViewItem item = ulvContacts.SelectedItems[0];
+            Infragistics.Win.UltraWinListView.UltraListViewItem item = ulvContacts.SelectedItems.Count > 0 ? ulvContacts.SelectedItems[0] : null;
 
             if (item is Infragistics.Win.UltraWinListView.UltraListViewItem)
             {

@@ -409,10 +409,9 @@ namespace Infragistics.Win.UltraWinListView
             get { return items.Count; }
         }
 
-        /// <summary>Null where there is no such item.</summary>
         public UltraListViewItem this[int index]
         {
-            get { return index < items.Count ? items[index] : null; }
+            get { return items[index]; }
         }
 
         public IEnumerator<UltraListViewItem> GetEnumerator()

@@ -1,7 +1,7 @@
 // Stand-in for Outlook's object model (namespace Microsoft.Office.Interop.Outlook) over a store
 // file that a user writes: XML with nested folders, mails and their attachments (contents in
 // base64) and a contacts folder. Only the members the add-in calls. Saving an attachment writes
-// its bytes; deleting one removes it from its mail and writes the store file back.
+// its bytes; deleting one removes it from its mail, and saving the mail writes the store file back.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -183,18 +183,23 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class MailItem
     {
+        private readonly NameSpace session;
+        private readonly XElement element;
+
         internal MailItem(NameSpace session, XElement element)
         {
             if (element.Name != "mail")
             {
                 throw new FormatException("Unbekanntes Element <" + element.Name + ">.");
             }
+            this.session = session;
+            this.element = element;
             EntryID = session.Register(this);
             SenderName = (string)element.Attribute("senderName");
             SenderEmailAddress = (string)element.Attribute("senderEmailAddress");
             Subject = (string)element.Attribute("subject");
             ReceivedTime = DateTime.Parse((string)element.Attribute("receivedTime") ?? "0001-01-01", CultureInfo.InvariantCulture);
-            Attachments = new Attachments(element.Elements("attachment").Select(e => new Attachment(session, e)));
+            Attachments = new Attachments(element.Elements("attachment").Select(e => new Attachment(e)));
         }
 
         public string EntryID { get; private set; }
@@ -203,6 +208,13 @@ namespace Microsoft.Office.Interop.Outlook
         public string Subject { get; private set; }
         public DateTime ReceivedTime { get; private set; }
         public Attachments Attachments { get; private set; }
+
+        /// <summary>Writes the mail, as its attachments now are, back to the store file.</summary>
+        public void Save()
+        {
+            element.Elements("attachment").Where(e => !Attachments.List.Any(a => a.Element == e)).Remove();
+            session.Save();
+        }
 
         /// <summary>Shows the mail in a plain window.</summary>
         public void Display()
@@ -219,7 +231,7 @@ namespace Microsoft.Office.Interop.Outlook
         }
     }
 
-    /// <summary>The attachments of a mail; enumerating works on a snapshot, so one can be deleted meanwhile.</summary>
+    /// <summary>The attachments of a mail; enumerating goes by position, so deleting one meanwhile skips the next.</summary>
     public class Attachments : IEnumerable
     {
         internal readonly List<Attachment> List;
@@ -235,25 +247,26 @@ namespace Microsoft.Office.Interop.Outlook
 
         public IEnumerator GetEnumerator()
         {
-            return List.ToList().GetEnumerator();
+            for (int i = 0; i < List.Count; i++)
+            {
+                yield return List[i];
+            }
         }
     }
 
     public class Attachment
     {
-        private readonly NameSpace session;
-        private readonly XElement element;
         private readonly byte[] contents;
 
-        internal Attachment(NameSpace session, XElement element)
+        internal Attachment(XElement element)
         {
-            this.session = session;
-            this.element = element;
+            Element = element;
             FileName = (string)element.Attribute("fileName") ?? string.Empty;
             DisplayName = (string)element.Attribute("displayName") ?? FileName;
             contents = Convert.FromBase64String(element.Value.Trim());
         }
 
+        internal XElement Element { get; private set; }
         internal Attachments Owner { get; set; }
         public string DisplayName { get; private set; }
         public string FileName { get; private set; }
@@ -263,11 +276,10 @@ namespace Microsoft.Office.Interop.Outlook
             File.WriteAllBytes(path, contents);
         }
 
+        /// <summary>Removes the attachment from its mail; the store file changes when the mail is saved.</summary>
         public void Delete()
         {
             Owner.List.Remove(this);
-            element.Remove();
-            session.Save();
         }
     }
 
