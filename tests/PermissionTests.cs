@@ -39,7 +39,7 @@ namespace Tests
             string configHome = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             string policyFile = Path.Combine(configHome, "caspol", "user.config");
 
-            Assert.Contains("Prozess beendet.", Start("003_SetPermission/bin/Debug/net48/SetPermission.exe", configHome));
+            Assert.Contains("Prozess beendet.", Start("SetPermission/bin/Debug/net48/SetPermission.exe", configHome));
             XElement root = XDocument.Load(policyFile).Root;
             XElement group = root.Elements("CodeGroup").Single();
             Assert.Equal("OtlExAttachmentsAddIn2003", (string)group.Attribute("Name"));
@@ -54,11 +54,11 @@ namespace Tests
             }
             Assert.Contains(children, c => (string)c.Attribute("Name") == "OtlExAttachmentsAddIn.dll");
 
-            Start("001_DeletePermission/bin/Debug/net48/DeletePermission.exe", configHome);
+            Start("DeletePermission/bin/Debug/net48/DeletePermission.exe", configHome);
             Assert.Empty(XDocument.Load(policyFile).Root.Descendants("CodeGroup"));
 
             // A policy tool that takes longer than four seconds to add the parent group.
-            string folder = Path.Combine(Root, "003_SetPermission/bin/Debug/net48");
+            string folder = Path.Combine(Root, "SetPermission/bin/Debug/net48");
             string tool = Path.Combine(folder, "c:/windows/microsoft.net/framework/v2.0.50727/caspol.exe");
             File.Delete(tool);
             File.WriteAllText(tool, "#!/bin/sh\ncase \"$*\" in *-allcode*) sleep 5;; esac\nexec mono '" + Path.Combine(Root, "stubs/caspol/bin/Debug/net48/caspol.exe") + "' \"$@\"\n");
